@@ -1,6 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,6 +14,8 @@ namespace lol_absent.Tests
 	/// </summary>
 	public class ProgramTests : IDisposable
 	{
+		private const string Kept = "127.0.0.2 kept.example";
+		private static readonly string Hosts = Path.GetFullPath("hosts.test");
 		private readonly Thread thread;
 		private readonly appForm form;
 
@@ -20,6 +25,59 @@ namespace lol_absent.Tests
 			thread.SetApartmentState(ApartmentState.STA);
 			thread.Start();
 			form = (appForm)WaitFor(() => Application.OpenForms.OfType<appForm>().FirstOrDefault());
+		}
+
+		private T On<T>(Func<T> read)
+		{
+			return (T)form.Invoke(read);
+		}
+
+		private void On(Action act)
+		{
+			form.Invoke(act);
+		}
+
+		/// <summary>The window open beside the main one: a message box or the page window.</summary>
+		private Form Other()
+		{
+			return On(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form));
+		}
+
+		/// <summary>Closes the message box that is open, if any, and returns its text.</summary>
+		private string Message()
+		{
+			Form box = Other();
+			if (box == null)
+				return null;
+			On(box.Close);
+			return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+		}
+
+		/// <summary>Clicks as a user does and returns the text of the message that the click shows.</summary>
+		private string Click(Button button)
+		{
+			IAsyncResult click = form.BeginInvoke((Action)button.PerformClick);
+			string text = Message();
+			form.EndInvoke(click);
+			return text;
+		}
+
+		private CheckBox[] Servers()
+		{
+			return typeof(appForm).GetFields().Where(f => f.FieldType == typeof(CheckBox)).Select(f => (CheckBox)f.GetValue(form))
+				.Where(c => c != form.chkNotifications && c != form.chkAutoUpdates).ToArray();
+		}
+
+		private void Only(params string[] ids)
+		{
+			On(() => { foreach (CheckBox server in Servers()) server.Checked = ids.Contains(server.Text); });
+		}
+
+		private static void WriteHosts(params string[] lines)
+		{
+			if (Directory.Exists(Hosts))
+				Directory.Delete(Hosts);
+			File.WriteAllLines(Hosts, lines);
 		}
 
 		public void Dispose()
@@ -44,6 +102,67 @@ namespace lol_absent.Tests
 		public void StartShowsTheVersionInTheTitle()
 		{
 			Assert.Equal("LoL Absent    v1.0", (string)form.Invoke((Func<string>)(() => form.Text)));
+		}
+
+		[Fact]
+		public void LockSendsTheCheckedServersTo127001AndKeepsTheOtherLines()
+		{
+			WriteHosts(Kept, "127.0.0.1 euw1.chat.si.riotgames.com");
+			On(() => form.chkNotifications.Checked = false);
+			Only("br", "kr1");
+			Assert.Null(Click(form.btnLock));
+			Assert.Equal(new[] { Kept, "127.0.0.1 br.chat.si.riotgames.com", "127.0.0.1 kr1.chat.si.riotgames.com" }, File.ReadAllLines(Hosts));
+			Assert.Equal(Color.Red, On(() => form.statePanel.BackColor));
+		}
+
+		[Fact]
+		public void LockWithNoServerCheckedSaysSoAndChangesNothing()
+		{
+			WriteHosts(Kept);
+			Click(form.btnUnselectAll);
+			Assert.Equal("Select at least one server.", Click(form.btnLock));
+			Assert.Equal(new[] { Kept }, File.ReadAllLines(Hosts));
+			Assert.Equal(Color.LightGray, On(() => form.statePanel.BackColor));
+		}
+
+		[Fact]
+		public void UnlockRemovesOnlyTheChatLines()
+		{
+			WriteHosts("127.0.0.1 br.chat.si.riotgames.com", Kept, "127.0.0.1 na2.chat.si.riotgames.com");
+			On(() => form.chkNotifications.Checked = false);
+			Assert.Null(Click(form.btnUnlock));
+			Assert.Equal(new[] { Kept }, File.ReadAllLines(Hosts));
+			Assert.Equal(Color.ForestGreen, On(() => form.statePanel.BackColor));
+		}
+
+		[Fact]
+		public void SelectAllAndUnselectAllCheckAndClearAll23Servers()
+		{
+			Assert.Equal(23, Servers().Length);
+			Click(form.btnUnselectAll);
+			Assert.All(Servers(), server => Assert.False(On(() => server.Checked)));
+			Click(form.btnSelectAll);
+			Assert.All(Servers(), server => Assert.True(On(() => server.Checked)));
+		}
+
+		[Fact]
+		public void AHostsFileThatCantBeWrittenShowsTheErrorAndKeepsTheState()
+		{
+			WriteHosts();
+			File.Delete(Hosts);
+			Directory.CreateDirectory(Hosts);
+			Assert.Contains("hosts.test", Click(form.btnLock));
+			Assert.Equal(Color.LightGray, On(() => form.statePanel.BackColor));
+			Assert.True(thread.IsAlive);
+		}
+
+		[Fact]
+		public void NotificationsConfirmLockAndUnlock()
+		{
+			WriteHosts(Kept);
+			Only("eun1", "tr1");
+			Assert.Equal("Locked: eun1, tr1", Click(form.btnLock));
+			Assert.Equal("Unlocked.", Click(form.btnUnlock));
 		}
 	}
 }
