@@ -6,11 +6,12 @@ clr.AddReference("System.Windows.Forms")
 clr.AddReference("lol_absent")
 
 import System
-from System import Array
+from System import Array, Version
 from System.Configuration import ConfigurationManager
 from System.Drawing import Color
 from System.IO import File
-from System.Windows.Forms import Application, MessageBox
+from System.Net import WebClient
+from System.Windows.Forms import Application, DialogResult, DockStyle, Form, MessageBox, MessageBoxButtons
 from lol_absent import appForm
 
 VERSION = "1.0"
@@ -55,10 +56,44 @@ def select_all(checked):
 	for server in servers:
 		server.Checked = checked
 
+def open_page(*args):
+	"""Opens the ad strip's page, the download page, in a window of its own."""
+	page = Form()
+	page.Text = form.Text
+	view = form.create_webview()
+	view.Dock = DockStyle.Fill
+	view.Source = form.wv.Source
+	page.Controls.Add(view)
+	# Modeless: closing the window disposes the view with it.
+	page.Show()
+
+def check_updates(quiet):
+	"""Offers a newer version; unless quiet, also says when there is none or when the check fails."""
+	try:
+		with WebClient() as client:
+			latest = Version(client.DownloadString(ConfigurationManager.AppSettings["updates"]).strip())
+	except System.Exception as error:
+		if not quiet:
+			MessageBox.Show("Could not check for updates: " + error.Message, form.Text)
+		return
+	if latest > Version(VERSION):
+		offer = "Version %s is available. Open the download page?" % latest
+		if MessageBox.Show(offer, form.Text, MessageBoxButtons.YesNo) == DialogResult.Yes:
+			open_page()
+	elif not quiet:
+		MessageBox.Show("LoL Absent is up to date.", form.Text)
+
+def shown(sender, e):
+	if form.chkAutoUpdates.Checked:
+		check_updates(True)
+
 form.btnLock.Click += lock
 form.btnUnlock.Click += unlock
 form.btnSelectAll.Click += lambda sender, e: select_all(True)
 form.btnUnselectAll.Click += lambda sender, e: select_all(False)
+form.btnCheckUpdates.Click += lambda sender, e: check_updates(False)
+form.Shown += shown
+form.linkDonate.LinkClicked += open_page
 
 # Blocks until the window closes.
 Application.Run(form)

@@ -1,10 +1,14 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Drawing;
 using System.Windows.Forms;
+using Microsoft.Web.WebView2.WinForms;
 using Xunit;
 
 namespace lol_absent.Tests
@@ -16,10 +20,11 @@ namespace lol_absent.Tests
 	{
 		private const string Kept = "127.0.0.2 kept.example";
 		private static readonly string Hosts = Path.GetFullPath("hosts.test");
-		private readonly Thread thread;
-		private readonly appForm form;
+		private Thread thread;
+		private appForm form;
+		private HttpListener updates;
 
-		public ProgramTests()
+		private void Start()
 		{
 			thread = new Thread(() => typeof(appForm).Assembly.EntryPoint.Invoke(null, null));
 			thread.SetApartmentState(ApartmentState.STA);
@@ -43,21 +48,21 @@ namespace lol_absent.Tests
 			return On(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form));
 		}
 
-		/// <summary>Closes the message box that is open, if any, and returns its text.</summary>
-		private string Message()
+		/// <summary>Answers the message box that opens before done() holds and returns its text; null when none opens.</summary>
+		private string Message(Func<bool> done, DialogResult answer)
 		{
-			Form box = Other();
-			if (box == null)
+			Form box = WaitFor(() => done() ? form : Other());
+			if (box == form)
 				return null;
-			On(box.Close);
+			On(() => box.DialogResult = answer);
 			return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
 		}
 
 		/// <summary>Clicks as a user does and returns the text of the message that the click shows.</summary>
-		private string Click(Button button)
+		private string Click(Button button, DialogResult answer = DialogResult.OK)
 		{
 			IAsyncResult click = form.BeginInvoke((Action)button.PerformClick);
-			string text = Message();
+			string text = Message(() => click.IsCompleted, answer);
 			form.EndInvoke(click);
 			return text;
 		}
@@ -80,8 +85,47 @@ namespace lol_absent.Tests
 			File.WriteAllLines(Hosts, lines);
 		}
 
+		/// <summary>Serves version as the text at the address of the tests' setting `updates`.</summary>
+		private void Serve(string version)
+		{
+			HttpListener listener = updates = new HttpListener();
+			listener.Prefixes.Add(new Uri(ConfigurationManager.AppSettings["updates"]).GetLeftPart(UriPartial.Authority) + "/");
+			listener.Start();
+			new Thread(() =>
+			{
+				byte[] body = Encoding.ASCII.GetBytes(version);
+				try
+				{
+					while (true)
+					{
+						HttpListenerResponse response = listener.GetContext().Response;
+						response.OutputStream.Write(body, 0, body.Length);
+						response.Close();
+					}
+				}
+				catch (Exception)
+				{
+					// the test has closed the listener
+				}
+			}) { IsBackground = true }.Start();
+		}
+
+		/// <summary>Checks that a window of its own shows the ad strip's page, and closes it.</summary>
+		private void AssertPageWindow()
+		{
+			Form page = WaitFor(() => On(() => Application.OpenForms.Cast<Form>()
+				.FirstOrDefault(f => f != form && f.Controls.OfType<WebView2>().Any())));
+			WebView2 view = On(() => page.Controls.OfType<WebView2>().Single());
+			Assert.Equal(On(() => form.wv.Source), On(() => view.Source));
+			On(page.Close);
+		}
+
 		public void Dispose()
 		{
+			if (updates != null)
+				updates.Close();
+			if (form == null)
+				return;
 			form.Invoke((Action)form.Close);
 			Assert.True(thread.Join(TimeSpan.FromSeconds(30)), "Program.Main did not return");
 		}
@@ -101,12 +145,14 @@ namespace lol_absent.Tests
 		[Fact]
 		public void StartShowsTheVersionInTheTitle()
 		{
+			Start();
 			Assert.Equal("LoL Absent    v1.0", (string)form.Invoke((Func<string>)(() => form.Text)));
 		}
 
 		[Fact]
 		public void LockSendsTheCheckedServersTo127001AndKeepsTheOtherLines()
 		{
+			Start();
 			WriteHosts(Kept, "127.0.0.1 euw1.chat.si.riotgames.com");
 			On(() => form.chkNotifications.Checked = false);
 			Only("br", "kr1");
@@ -118,6 +164,7 @@ namespace lol_absent.Tests
 		[Fact]
 		public void LockWithNoServerCheckedSaysSoAndChangesNothing()
 		{
+			Start();
 			WriteHosts(Kept);
 			Click(form.btnUnselectAll);
 			Assert.Equal("Select at least one server.", Click(form.btnLock));
@@ -128,6 +175,7 @@ namespace lol_absent.Tests
 		[Fact]
 		public void UnlockRemovesOnlyTheChatLines()
 		{
+			Start();
 			WriteHosts("127.0.0.1 br.chat.si.riotgames.com", Kept, "127.0.0.1 na2.chat.si.riotgames.com");
 			On(() => form.chkNotifications.Checked = false);
 			Assert.Null(Click(form.btnUnlock));
@@ -138,6 +186,7 @@ namespace lol_absent.Tests
 		[Fact]
 		public void SelectAllAndUnselectAllCheckAndClearAll23Servers()
 		{
+			Start();
 			Assert.Equal(23, Servers().Length);
 			Click(form.btnUnselectAll);
 			Assert.All(Servers(), server => Assert.False(On(() => server.Checked)));
@@ -148,6 +197,7 @@ namespace lol_absent.Tests
 		[Fact]
 		public void AHostsFileThatCantBeWrittenShowsTheErrorAndKeepsTheState()
 		{
+			Start();
 			WriteHosts();
 			File.Delete(Hosts);
 			Directory.CreateDirectory(Hosts);
@@ -159,10 +209,46 @@ namespace lol_absent.Tests
 		[Fact]
 		public void NotificationsConfirmLockAndUnlock()
 		{
+			Start();
 			WriteHosts(Kept);
 			Only("eun1", "tr1");
 			Assert.Equal("Locked: eun1, tr1", Click(form.btnLock));
 			Assert.Equal("Unlocked.", Click(form.btnUnlock));
+		}
+
+		[Fact]
+		public void ANewerVersionIsOfferedAtStartAndOnCheckForUpdatesAndYesOpensTheDownloadPage()
+		{
+			Serve("1.2");
+			Start();
+			Assert.Equal("Version 1.2 is available. Open the download page?", Message(() => false, DialogResult.Yes));
+			AssertPageWindow();
+			Assert.Equal("Version 1.2 is available. Open the download page?", Click(form.btnCheckUpdates, DialogResult.No));
+			Assert.Null(Other());
+		}
+
+		[Fact]
+		public void CheckForUpdatesSaysUpToDateForTheSameVersion()
+		{
+			Serve("1.0");
+			Start();
+			Assert.Equal("LoL Absent is up to date.", Click(form.btnCheckUpdates));
+		}
+
+		[Fact]
+		public void CheckForUpdatesSaysItCouldNotCheckWhenNothingAnswers()
+		{
+			Start();
+			Assert.StartsWith("Could not check for updates: ", Click(form.btnCheckUpdates));
+		}
+
+		[Fact]
+		public void RemoveAdsOpensTheAdStripsPageInAWindowOfItsOwn()
+		{
+			Start();
+			On(() => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(form.linkDonate, new object[] { new LinkLabelLinkClickedEventArgs(form.linkDonate.Links[0]) }));
+			AssertPageWindow();
 		}
 	}
 }
