@@ -146,7 +146,7 @@ namespace lol_absent.Tests
 		public void StartShowsTheVersionInTheTitle()
 		{
 			Start();
-			Assert.Equal("LoL Absent    v1.0", (string)form.Invoke((Func<string>)(() => form.Text)));
+			Assert.Equal("LoL Absent    v1.0", On(() => form.Text));
 		}
 
 		[Fact]
