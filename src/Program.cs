@@ -45,7 +45,8 @@ namespace lol_absent
 			string resourceName = "lol_absent.__lolabsent__.py";
 			// The name is the default namespace plus the file name; if it is missing, the stream
 			// is null and StreamReader throws.
-			return new StreamReader(assembly.GetManifestResourceStream(resourceName)).ReadToEnd();
+			using (StreamReader reader = new StreamReader(assembly.GetManifestResourceStream(resourceName)))
+				return reader.ReadToEnd();
 		}
 	}
 }
