@@ -77,7 +77,7 @@ namespace lol_absent
 			((System.ComponentModel.ISupportInitialize)(this.wv)).BeginInit();
 			this.SuspendLayout();
 			//
-			// abs_btnLock
+			// btnLock
 			//
 			this.btnLock.Font = new System.Drawing.Font("Consolas", 22F, System.Drawing.FontStyle.Bold);
 			this.btnLock.ForeColor = System.Drawing.Color.Red;
@@ -89,7 +89,7 @@ namespace lol_absent
 			this.btnLock.Text = "Lock";
 			this.btnLock.UseVisualStyleBackColor = true;
 			//
-			// abs_btnUnlock
+			// btnUnlock
 			//
 			this.btnUnlock.Font = new System.Drawing.Font("Consolas", 22F, System.Drawing.FontStyle.Bold);
 			this.btnUnlock.ForeColor = System.Drawing.Color.ForestGreen;
@@ -101,7 +101,7 @@ namespace lol_absent
 			this.btnUnlock.Text = "Unlock";
 			this.btnUnlock.UseVisualStyleBackColor = true;
 			//
-			// abs_groupBox1
+			// groupBox1
 			//
 			this.groupBox1.Controls.Add(this.statePanel);
 			this.groupBox1.Controls.Add(this.btnLock);
@@ -533,7 +533,7 @@ namespace lol_absent
 			this.linkDonate.TabStop = true;
 			this.linkDonate.Text = "remove ads ";
 			//
-			// appForm (Form1)
+			// appForm
 			//
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
