@@ -569,7 +569,7 @@ namespace lol_absent
 			{
 			return new Microsoft.Web.WebView2.WinForms.WebView2();
 			}
-		// instances. accesses materialized across files and languages.
+		// The controls; the script reaches the public ones.
 		private System.ComponentModel.IContainer components;
 		public System.Windows.Forms.Button btnLock;
 		public System.Windows.Forms.Button btnUnlock;
