@@ -566,9 +566,9 @@ namespace lol_absent
 		/// control collection and dispose of it.
 		/// </summary>
 		public Microsoft.Web.WebView2.WinForms.WebView2 create_webview()
-			{
+		{
 			return new Microsoft.Web.WebView2.WinForms.WebView2();
-			}
+		}
 		// The controls; the script reaches the public ones.
 		private System.ComponentModel.IContainer components;
 		public System.Windows.Forms.Button btnLock;
